@@ -220,5 +220,9 @@ namespace ZenvoBex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         _NKBOfflineBase SynchronizeOffline([In] NKBOfflineSynch synchronizationType);
+        [DispId(226)]
+        string SerialNumber { get; set; }
+        [DispId(227)]
+        string IPAddress { get; set; }
     }
 }

@@ -1071,12 +1071,15 @@ namespace ZenvoBex
 		}
 
 		/// <summary>
-		/// Calling GC.SuppressFinalize after the explicit Finalize call keeps the finalizer from
-		/// running a second time.
+		/// Releases the connection point, if one is held, and returns the provider to its
+		/// constructed state.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			if (m_ConnectionPoint != null)
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
+			m_aEventSinkHelpers = null;
 			GC.SuppressFinalize(this);
 		}
 	}

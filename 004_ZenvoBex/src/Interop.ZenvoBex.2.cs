@@ -71,6 +71,10 @@ namespace ZenvoBex
         [DispId(209)]
         void SetClockAll([In] double vDateTime);
         
+        [DispId(215)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CylafenFPTerminalH get_Terminal([In] int index);
+        
         /// <summary>
         /// Returned as a late-bound IDispatch, unlike Add and Get, so the caller must cast or use
         /// dynamic calls to reach terminal members.
@@ -91,10 +95,25 @@ namespace ZenvoBex
     public delegate void ICylafenFPMultiTerminalEvents_OnCardEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] short cardPort, [In] int cardSerialNumber, [In] [MarshalAs(UnmanagedType.BStr)] string cardContents);
     
     [ComVisible(false)]
+    public delegate void ICylafenFPMultiTerminalEvents_OnCardInputEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] [MarshalAs(UnmanagedType.Interface)] NkCardInputC cardInput);
+    
+    [ComVisible(false)]
+    public delegate void ICylafenFPMultiTerminalEvents_OnErrorEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] [MarshalAs(UnmanagedType.BStr)] string routine, [In] [MarshalAs(UnmanagedType.BStr)] string message);
+    
+    [ComVisible(false)]
     public delegate void ICylafenFPMultiTerminalEvents_OnHeartbeatTimeoutEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source);
     
     [ComVisible(false)]
+    public delegate void ICylafenFPMultiTerminalEvents_OnIButtonEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] [MarshalAs(UnmanagedType.BStr)] string iButton);
+    
+    [ComVisible(false)]
     public delegate void ICylafenFPMultiTerminalEvents_OnImageEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture image, [In] int pOrigin);
+    
+    [ComVisible(false)]
+    public delegate void ICylafenFPMultiTerminalEvents_OnKeyboardEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] [MarshalAs(UnmanagedType.BStr)] string typedString);
+    
+    [ComVisible(false)]
+    public delegate void ICylafenFPMultiTerminalEvents_OnKeyboardInputEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] [MarshalAs(UnmanagedType.Interface)] NkKeyboardInputC pInput);
     
     [ComVisible(false)]
     public delegate void ICylafenFPMultiTerminalEvents_OnLogEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] NKBLogLevel level, [In] [MarshalAs(UnmanagedType.BStr)] string pMessage);
@@ -110,6 +129,9 @@ namespace ZenvoBex
     
     [ComVisible(false)]
     public delegate void ICylafenFPMultiTerminalEvents_OnTurnstileTurnedEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] int direction);
+    
+    [ComVisible(false)]
+    public delegate void ICylafenFPMultiTerminalEvents_OnVideoFrameEventHandler([In] [MarshalAs(UnmanagedType.Interface)] CylafenFPTerminal source, [In] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture image);
     
     /// <summary>
     /// Pure dispatch interface: the COM source calls handlers by DispId, not by vtable slot, so

@@ -325,6 +325,105 @@ namespace ZenvoBex
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         ZenvoBex._NKBOfflineBase SynchronizeOffline([System.Runtime.InteropServices.InAttribute()] ZenvoBex.NKBOfflineSynch synchronizationType);
+
+        /// <summary>
+        /// get_SensorMonitorUp and set_SensorMonitorUp form the indexed property that pairs with
+        /// SensorMonitorDown; SendSensorMonitor sends both to the terminal.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(243)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        bool get_SensorMonitorUp([System.Runtime.InteropServices.InAttribute()] int sensorIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(243)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        void set_SensorMonitorUp([System.Runtime.InteropServices.InAttribute()] int sensorIndex, [System.Runtime.InteropServices.InAttribute()] bool Value);
+        
+        /// <summary>
+        /// The properties, with the DispIds that AxCylafenFPTerminal forwards them under.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(0xc9)]
+        bool Active { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xe7)]
+        bool ImageEventActive { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xe4)]
+        bool ThreadNotification { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xe5)]
+        bool MonitorHeartbeat { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(230)]
+        int HeartbeatInterval { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xeb)]
+        int HeartbeatTimeout { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xed)]
+        int IDNumber { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xee)]
+        int ItemIndex { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xec)]
+        object Handle { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xf7)]
+        ZenvoBex.NKHWCardFormat CardFormat { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xf9)]
+        string ComponentVersion { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(250)]
+        ZenvoBex.NKHWHardwareType HardwareType { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xfb)]
+        ZenvoBex.NkFileTransferC FileTransfer { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xfc)]
+        ZenvoBex.NKHWConnectivity Connectivity { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xfd)]
+        string InfoMAC { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xff)]
+        string PassPhrase { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x102)]
+        bool VideoOn { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x106)]
+        int Port { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x10d)]
+        bool HasCachedInfo { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0xfe)]
+        string ServerIP { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x10f)]
+        string NetMask { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x110)]
+        string GatewayIP { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x111)]
+        string ServerMAC { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x112)]
+        bool ImagePingEnabled { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x113)]
+        bool ThreadEvent { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x115)]
+        string Address { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(0x117)]
+        ZenvoBex.NKBLogLevel LogLevel { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(280)]
+        ZenvoBex.NKBHModality BioModality { get; }
     }
     
     /// <summary>

@@ -727,6 +727,16 @@ namespace ZenvoBex
         nkhwController3 = 8,
         nkhwBRATABEXOther = 9,
         nkhwControlID = 10,
+        NKHW_3P_USB = 11,
+        NKHW_2M_IBUTTON = 12,
+        NKHW_OMNIKEY_USB = 13,
+        NKHW_PLUS_IBUTTON = 14,
+        NKHW_3P_WIFI = 15,
+        NKHW_atlaE = 16,
+        NKHW_atlaW = 17,
+        NKHW_atlaAC = 18,
+        NKHW_atlaSA = 19,
+        NKHW_atlaMA = 20,
     }
 
     /// <summary>

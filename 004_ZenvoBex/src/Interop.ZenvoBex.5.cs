@@ -107,6 +107,7 @@ namespace ZenvoBex {
         nkhwOptionUnknown = 2,
     }
 
+#if !STUBS
     /// <summary>
     /// This is a COM coclass import. Creating it with new requires the class to be registered for
     /// the given Guid, and its events arrive through the ICylafenFPMultiTerminalEvents source
@@ -393,4 +394,5 @@ namespace ZenvoBex {
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern _NKBOfflineBase SynchronizeOffline([In] NKBOfflineSynch synchronizationType);
     }
+#endif
 }

@@ -232,7 +232,7 @@ namespace SampleNKHW_CS {
             // there means 'none'. For example, 0x0105 & 0xf00 = 0x100, which passes. NKHW_3P_USB
             // skips this check.
             if (ChkTurnstile.Checked && neoTerminal.HardwareType != NKHWHardwareType.NKHW_3P_USB &&
-                    (neoTerminal.GetConfigurationValue(NKHWConfiguration.NKHWConf_Turnstile) & 0xf00) == 0) {
+                    (neoTerminal.GetConfigurationValue(NKHWConfiguration.nkhwConfigTurnstile) & 0xf00) == 0) {
                 // Unchecking here raises this handler again with Checked false, which then
                 // disables both direction buttons.
                 ChkTurnstile.Checked = false;
@@ -247,26 +247,26 @@ namespace SampleNKHW_CS {
             if (ChkTurnstileDir1.Checked) {
                 // When the unlock is refused, unchecking the box re-enters this handler with
                 // Checked false and ManualSetting false, so Actuator1 is also switched off.
-                if (!neoTerminal.UnlockTurnstile(dir1: true, dir2: false, msTimeout: 800)) {
+                if (!neoTerminal.UnlockTurnstile(direction1: true, direction2: false, timeCs: 800)) {
                     ChkTurnstileDir1.Checked = false;
                     MessageBox.Show("Please wait for turning to finish.");
                 }
             } else if (!ManualSetting) {
                 // Unchecked by user
-                neoTerminal.ControlDevice(NKHWDevice.NKHW_Actuator1, false, 0, 0, 0);
+                neoTerminal.ControlDevice(NKHWDevice.nkhwDeviceActuator1, false, 0, 0, 0);
             }
         }
 
         // Turnstile dir2 checked => activate turnstile
         private void ChkTurnstileDir2_CheckedChanged(object sender, EventArgs e) {
             if (ChkTurnstileDir2.Checked) {
-                if (!neoTerminal.UnlockTurnstile(dir1: false, dir2: true, msTimeout: 800)) {
+                if (!neoTerminal.UnlockTurnstile(direction1: false, direction2: true, timeCs: 800)) {
                     ChkTurnstileDir2.Checked = false;
                     MessageBox.Show("Please wait for turning to finish.");
                 }
             } else if (!ManualSetting) {
                 // Unchecked by user
-                neoTerminal.ControlDevice(NKHWDevice.NKHW_Actuator2, false, 0, 0, 0);
+                neoTerminal.ControlDevice(NKHWDevice.nkhwDeviceActuator2, false, 0, 0, 0);
             }
         }
 
@@ -534,7 +534,7 @@ namespace SampleNKHW_CS {
         private void neoTerminal_OnKeyboardInput(object sender, AxZenvoBex.ICylafenFPTerminalEvents_OnKeyboardInputEvent e) {
             ZenvoBex.NkKeyboardInputC input = (ZenvoBex.NkKeyboardInputC)e.pInput;
             string s = string.Format("KBD.INPUT: text={0}", input.Text);
-            if (input.InputType == NKHWKeyInputType.NKHWVal_Password)  // 1=password/0=regular
+            if (input.InputType == NKHWKeyInputType.nkhwKeyInputTextPassword)  // 1=password/0=regular
                 s += string.Format(", password={0}", input.Password);
             LstEvents.Items.Add(s);
         }

@@ -68,7 +68,7 @@ namespace SampleNKHW_CS
             {
                 showNetMaskAndGateway = false;
             }
-            else if(hwType == NKHWHardwareType.NKHW_controlID)
+            else if(hwType == NKHWHardwareType.nkhwControlID)
             {
                 showNetMaskAndGateway = true;
                 lblPort.Visible = TxtPort.Visible = true;
@@ -95,8 +95,8 @@ namespace SampleNKHW_CS
             TxtCurrentServerMAC.Visible = !showNetMaskAndGateway;
             // Broadcast is rejected for these models in BtnConfigure_Click, so the current address
             // is preselected and "This machine" is hidden.
-            if (hwType == NKHWHardwareType.NKHW_zkteco || 
-                hwType == NKHWHardwareType.NKHW_controlID)
+            if (hwType == NKHWHardwareType.nkhwZK || 
+                hwType == NKHWHardwareType.nkhwControlID)
             {
                 RdbCurrentIP.Checked = true;
                 ChkUseThisMachine.Checked = false;
@@ -113,7 +113,7 @@ namespace SampleNKHW_CS
 
             if (!ChkUseThisMachine.Checked)
             {
-                if (Terminal.HardwareType == NKHWHardwareType.NKHW_controlID)
+                if (Terminal.HardwareType == NKHWHardwareType.nkhwControlID)
                 {
                     string serverIpAndPort = Terminal.ServerIP;
                     int sepIndex = serverIpAndPort.IndexOf(':');
@@ -144,11 +144,11 @@ namespace SampleNKHW_CS
             else if (serialNumber.StartsWith("3:"))
                 return NKHWHardwareType.NKHW_atlaMA;
             else if (serialNumber.StartsWith("ZK"))
-                return NKHWHardwareType.NKHW_zkteco;
+                return NKHWHardwareType.nkhwZK;
             else if (serialNumber.StartsWith("ControlID"))
-                return NKHWHardwareType.NKHW_controlID;
+                return NKHWHardwareType.nkhwControlID;
 
-            return NKHWHardwareType.NKHW_unknown;
+            return NKHWHardwareType.nkhwUnknown;
         }
 
         private void ClearCurrentIPConfiguration()
@@ -281,8 +281,8 @@ namespace SampleNKHW_CS
 
             if (RdbBroadcast.Checked)
             {
-                if (Terminal.HardwareType == NKHWHardwareType.NKHW_zkteco || 
-                    Terminal.HardwareType == NKHWHardwareType.NKHW_controlID)
+                if (Terminal.HardwareType == NKHWHardwareType.nkhwZK || 
+                    Terminal.HardwareType == NKHWHardwareType.nkhwControlID)
                 {
                     LblResult.Text = "Broadcast not supported for ZK/ControlID";
                     return;
@@ -297,7 +297,7 @@ namespace SampleNKHW_CS
 
             if (ChkChangeIPAddress.Checked)
             {
-                if (Terminal.HardwareType == NKHWHardwareType.NKHW_zkteco && ChkAndGatewayIP.Checked)
+                if (Terminal.HardwareType == NKHWHardwareType.nkhwZK && ChkAndGatewayIP.Checked)
                 {
                     LblResult.Text = "Broadcast not supported for ZK";
                     return;

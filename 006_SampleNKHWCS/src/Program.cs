@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace SampleNKHW_CS {
+    static class Program {
+        /// <summary>
+        /// The start of the program: runs the main window.
+        /// </summary>
+        [STAThread]
+        static void Main() {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormSampleNKHW());
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using TerminalSimulator;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SampleNKHW_CS.Tests
+{
+    /// <summary>The device stand-in, playing three terminals for every test on the default port.</summary>
+    public sealed class TerminalFixture : IDisposable
+    {
+        public readonly Simulator Simulator = new Simulator(17320, new[] { "NK1001=NKHW_3P_USB", "ZK5001=nkhwZK", "WF3001=NKHW_3P_WIFI" }, Console.Out);
+
+        public void Dispose()
+        {
+            Simulator.Dispose();
+        }
+    }
+
+    [CollectionDefinition("Terminal")]
+    public class TerminalCollection : ICollectionFixture<TerminalFixture>
+    {
+    }
+
+    /// <summary>Reaches a window's controls and handlers as the program's own events do.</summary>
+    public static class Ui
+    {
+        public static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Call(object form, string handler, object sender = null, EventArgs e = null)
+        {
+            try
+            {
+                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { sender ?? form, e ?? EventArgs.Empty });
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>Runs the window's message loop until the condition holds or the time is up.</summary>
+        public static bool PumpUntil(Func<bool> condition, int milliseconds = 3000)
+        {
+            DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.UtcNow < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        /// <summary>Runs the action, answers the message box it shows and returns that box's text.</summary>
+        public static string AnswerMessageBox(Action action, DialogResult answer = DialogResult.OK)
+        {
+            string text = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null)
+                    {
+                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        box.DialogResult = answer;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return text;
+        }
+
+        /// <summary>Opens the main window as Program.Main does.</summary>
+        public static FormSampleNKHW OpenMainWindow()
+        {
+            FormSampleNKHW form = new FormSampleNKHW();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Opens the main window and connects it to a terminal of the device stand-in.</summary>
+        public static FormSampleNKHW Connect(string serial, string ip = "127.0.0.1")
+        {
+            FormSampleNKHW form = OpenMainWindow();
+            Get<TextBox>(form, "TxtSerialNumber").Text = serial;
+            Get<TextBox>(form, "TxtIPAddress").Text = ip;
+            Call(form, "BtnConnect_Click");
+            return form;
+        }
+    }
+}
