@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -13,7 +14,19 @@ namespace SampleNKHW_CS.Tests
     /// <summary>The device stand-in, playing three terminals for every test on the default port.</summary>
     public sealed class TerminalFixture : IDisposable
     {
-        public readonly Simulator Simulator = new Simulator(17320, new[] { "NK1001=NKHW_3P_USB", "ZK5001=nkhwZK", "WF3001=NKHW_3P_WIFI" }, Console.Out);
+        public readonly StringWriter Log = new StringWriter();
+        public readonly Simulator Simulator;
+
+        public TerminalFixture()
+        {
+            Simulator = new Simulator(17320, new[] { "NK1001=NKHW_3P_USB", "ZK5001=nkhwZK", "WF3001=NKHW_3P_WIFI" }, Log);
+        }
+
+        /// <summary>What the terminals have printed so far.</summary>
+        public string Printed
+        {
+            get { lock (Log) return Log.ToString(); }
+        }
 
         public void Dispose()
         {

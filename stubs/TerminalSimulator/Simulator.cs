@@ -104,13 +104,13 @@ namespace TerminalSimulator
                         string reply;
                         try
                         {
-                            reply = "OK\t" + string.Join("\t", Handle(t, fields[3], fields.Skip(4).ToArray(), from));
+                            reply = string.Concat(new[] { "OK" }.Concat(Handle(t, fields[3], fields.Skip(4).ToArray(), from)).Select(v => "\t" + v));
                         }
                         catch (Exception e)
                         {
-                            reply = "ERR\t" + e.Message;
+                            reply = "\tERR\t" + e.Message;
                         }
-                        Send(socket, from, fields[0] + "\t" + reply.TrimEnd('\t'));
+                        Send(socket, from, fields[0] + reply);
                     }
                 }
             }
