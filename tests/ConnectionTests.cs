@@ -17,7 +17,7 @@ namespace SampleNKHW_CS.Tests
                 FormDiscover discover = Application.OpenForms.OfType<FormDiscover>().Single();
                 ListView list = Ui.Get<ListView>(discover, "LvwEquipments");
                 Assert.Equal("Choose an equipment", Ui.Get<Label>(discover, "LblStatus").Text);
-                Assert.Equal(new[] { "NK1001 127.0.0.1", "ZK5001 127.0.0.1", "WF3001 127.0.0.1" },
+                Assert.Equal(new[] { "NK1001 127.0.0.1", "ZK5001 127.0.0.1", "WF3001 127.0.0.1", "IP2001 127.0.0.1" },
                     list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
 
                 list.Items[1].Selected = true;

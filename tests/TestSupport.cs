@@ -11,7 +11,7 @@ using Xunit;
 
 namespace SampleNKHW_CS.Tests
 {
-    /// <summary>The device stand-in, playing three terminals for every test on the default port.</summary>
+    /// <summary>The device stand-in, playing four terminals for every test on the default port.</summary>
     public sealed class TerminalFixture : IDisposable
     {
         public readonly StringWriter Log = new StringWriter();
@@ -19,7 +19,7 @@ namespace SampleNKHW_CS.Tests
 
         public TerminalFixture()
         {
-            Simulator = new Simulator(17320, new[] { "NK1001=NKHW_3P_USB", "ZK5001=nkhwZK", "WF3001=NKHW_3P_WIFI" }, Log);
+            Simulator = new Simulator(17320, new[] { "NK1001=NKHW_3P_USB", "ZK5001=nkhwZK", "WF3001=NKHW_3P_WIFI", "IP2001=NKHW_PLUS_IBUTTON" }, Log);
         }
 
         /// <summary>What the terminals have printed so far.</summary>
@@ -47,7 +47,7 @@ namespace SampleNKHW_CS.Tests
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        public static void Call(object form, string handler, object sender = null, EventArgs e = null)
+        public static void Call(object form, string handler, object sender = null, object e = null)
         {
             try
             {
@@ -71,25 +71,47 @@ namespace SampleNKHW_CS.Tests
             return condition();
         }
 
-        /// <summary>Runs the action, answers the message box it shows and returns that box's text.</summary>
-        public static string AnswerMessageBox(Action action, DialogResult answer = DialogResult.OK)
+        /// <summary>
+        /// Runs open, which shows a modal form; once the form matching is open, use works on it
+        /// inside that form's message loop, and the form is closed.
+        /// </summary>
+        public static void UseForm(Action open, Func<Form, bool> matching, Action<Form> use)
         {
-            string text = null;
+            Exception failure = null;
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += delegate
                 {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box != null)
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(matching);
+                    if (form == null)
+                        return;
+                    timer.Stop();
+                    try
                     {
-                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                        box.DialogResult = answer;
-                        box.Close();
+                        use(form);
                     }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                    form.Close();
                 };
                 timer.Start();
-                action();
+                open();
             }
+            if (failure != null)
+                throw new Exception("Failed in the open form", failure);
+        }
+
+        /// <summary>Runs the action, answers the message box it shows and returns that box's text.</summary>
+        public static string AnswerMessageBox(Action action, DialogResult answer = DialogResult.OK)
+        {
+            string text = null;
+            UseForm(action, f => f.GetType().Name == "MessageBoxForm", box =>
+            {
+                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.DialogResult = answer;
+            });
             return text;
         }
 
