@@ -8,6 +8,13 @@ namespace SampleNKHW_CS.Tests
     [Collection("Terminal")]
     public class ConnectionTests
     {
+        private readonly TerminalFixture terminals;
+
+        public ConnectionTests(TerminalFixture terminals)
+        {
+            this.terminals = terminals;
+        }
+
         [Fact]
         public void DiscoverListsTerminalsAndEnterFillsTheMainWindow()
         {
@@ -27,6 +34,22 @@ namespace SampleNKHW_CS.Tests
                 Assert.Equal("ZK5001", Ui.Get<TextBox>(form, "TxtSerialNumber").Text);
                 Assert.Equal("127.0.0.1", Ui.Get<TextBox>(form, "TxtIPAddress").Text);
             }
+        }
+
+        [Fact]
+        public void DiscoverSaysSoWhenNoTerminalAnswers()
+        {
+            terminals.WhileStopped(() =>
+            {
+                using (FormSampleNKHW form = Ui.OpenMainWindow())
+                {
+                    Ui.Call(form, "BtnDiscover_Click");
+                    FormDiscover discover = Application.OpenForms.OfType<FormDiscover>().Single();
+                    Assert.Equal("No equipments found", Ui.Get<Label>(discover, "LblStatus").Text);
+                    Assert.Empty(Ui.Get<ListView>(discover, "LvwEquipments").Items);
+                    discover.Close();
+                }
+            });
         }
 
         [Fact]

@@ -15,11 +15,31 @@ namespace SampleNKHW_CS.Tests
     public sealed class TerminalFixture : IDisposable
     {
         public readonly StringWriter Log = new StringWriter();
-        public readonly Simulator Simulator;
+
+        public Simulator Simulator { get; private set; }
 
         public TerminalFixture()
         {
+            Start();
+        }
+
+        private void Start()
+        {
             Simulator = new Simulator(17320, new[] { "NK1001=NKHW_3P_USB", "ZK5001=nkhwZK", "WF3001=NKHW_3P_WIFI", "IP2001=NKHW_PLUS_IBUTTON" }, Log);
+        }
+
+        /// <summary>Runs the action with no terminal answering, then plays the terminals anew.</summary>
+        public void WhileStopped(Action action)
+        {
+            Simulator.Dispose();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Start();
+            }
         }
 
         /// <summary>What the terminals have printed so far.</summary>
@@ -115,10 +135,21 @@ namespace SampleNKHW_CS.Tests
             return text;
         }
 
-        /// <summary>Opens the main window as Program.Main does.</summary>
+        /// <summary>
+        /// Opens the main window as Program.Main does. A message box that no test answers is
+        /// closed after a few seconds, so that the test fails instead of waiting for it.
+        /// </summary>
         public static FormSampleNKHW OpenMainWindow()
         {
             FormSampleNKHW form = new FormSampleNKHW();
+            System.Windows.Forms.Timer unanswered = new System.Windows.Forms.Timer { Interval = 3000 };
+            unanswered.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    box.Close();
+            };
+            form.Disposed += delegate { unanswered.Dispose(); };
+            unanswered.Start();
             form.Show();
             Application.DoEvents();
             return form;
