@@ -32,8 +32,15 @@ namespace TerminalSimulator
                 string line;
                 while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
                 {
-                    if (line.Trim() != "")
-                        simulator.Execute(line);
+                    try
+                    {
+                        if (line.Trim() != "")
+                            simulator.Execute(line);
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine("cannot do \"{0}\": {1}", line, e.Message);
+                    }
                 }
                 if (line == null)
                     Thread.Sleep(Timeout.Infinite);
