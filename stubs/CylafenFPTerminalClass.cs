@@ -64,8 +64,8 @@ namespace ZenvoBex
                 if (value)
                 {
                     Request("connect");
-                    monitorUp = int.Parse(Request("getconfig", (int)NKHWConfiguration.nkhwConfigMonitorSensorUp)[0]);
-                    monitorDown = int.Parse(Request("getconfig", (int)NKHWConfiguration.nkhwConfigMonitorSensorDown)[0]);
+                    monitorUp = GetConfigurationValue(NKHWConfiguration.nkhwConfigMonitorSensorUp);
+                    monitorDown = GetConfigurationValue(NKHWConfiguration.nkhwConfigMonitorSensorDown);
                 }
                 active = value;
                 UpdateHeartbeat();
