@@ -282,6 +282,8 @@ namespace SampleNKHW_CS.Tests
                 Assert.Equal("50", GetOption(form, "Contrast", "Default"));
                 Assert.Equal("1", SetOption(form, "Contrast", "50"));
                 Assert.Equal("2", SetOption(form, "NoSuchOption", "1"));
+                foreach (string listed in Ui.Get<ComboBox>(form, "CboOptionName").Items)
+                    Assert.NotEqual("", GetOption(form, listed, "Effective"));
             }
         }
 

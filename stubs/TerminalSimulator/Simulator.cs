@@ -21,9 +21,16 @@ namespace TerminalSimulator
 
         private static readonly Dictionary<string, string> OptionDefaults = new Dictionary<string, string>
         {
-            { "BacklightOn", "1" }, { "BuzzerOff", "0" }, { "Contrast", "50" }, { "HBInterval", "10" },
-            { "HBThreshold", "30" }, { "Language", "en" }, { "Mode", "0" }, { "MonitorDown", "0" },
-            { "MonitorUp", "0" }, { "PushButton", "0" }, { "RelayTime", "300" }, { "Turnstile", "0" },
+            { "AcceptKbd", "1" }, { "ActiveDisplay", "1" }, { "Android", "0" }, { "AutoGrab", "0" },
+            { "BacklightOn", "1" }, { "BuzzerOff", "0" }, { "Card", "1" }, { "CardS1", "0" }, { "CardS2", "0" },
+            { "CardS1D", "0" }, { "CardS2D", "0" }, { "Contrast", "50" }, { "FunctionKeys", "0" },
+            { "GraphicLCD", "0" }, { "GIO", "0" }, { "HBInterval", "10" }, { "HBThreshold", "30" },
+            { "HideTyping", "0" }, { "HonorSrv", "0" }, { "Language", "en" }, { "Master", "0" },
+            { "MasterPwd", "0000" }, { "MasterTimeout", "10" }, { "MenuTime", "30" }, { "MIWA", "0" }, { "Mode", "0" },
+            { "Module", "0" }, { "MonitorDown", "0" }, { "MonitorUp", "0" }, { "Printer", "0" },
+            { "PushButton", "0" }, { "Relay", "0" }, { "RelayNR", "0" }, { "RelayTime", "300" },
+            { "RelayTimeNR", "300" }, { "SendImage", "0" }, { "SendTemplate", "0" }, { "Slave", "0" },
+            { "Slave1Net", "0" }, { "Turnstile", "0" }, { "Wiegand1D", "0" }, { "Wiegand2D", "0" },
         };
 
         private class Terminal
