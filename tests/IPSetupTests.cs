@@ -53,6 +53,9 @@ namespace SampleNKHW_CS.Tests
                     Ui.Get<RadioButton>(dialog, "RdbBroadcast").Checked = true;
                     Ui.Get<CheckBox>(dialog, "ChkAndNetworkMask").Checked = false;
                     Ui.Get<TextBox>(dialog, "TxtNewIPAddress").Text = "127.0.0.1";
+                    Ui.Get<CheckBox>(dialog, "ChkChangeServerAddress").Checked = true;
+                    Ui.Get<CheckBox>(dialog, "ChkUseThisMachine").Checked = false;
+                    Ui.Get<TextBox>(dialog, "TxtNewServerAddress").Text = "127.0.0.8";
                     Ui.Call(dialog, "BtnConfigure_Click");
 
                     Assert.Equal("Configuration OK", Text(dialog, "LblResult"));
@@ -60,6 +63,7 @@ namespace SampleNKHW_CS.Tests
                 });
                 Assert.Contains("[IP2001] network: IP 127.0.0.5, mask 255.255.255.0, gateway ", terminals.Printed);
                 Assert.Contains("[IP2001] network: IP 127.0.0.1, mask 255.255.255.0, gateway ", terminals.Printed);
+                Assert.Contains("[IP2001] server: 127.0.0.8, gateway IP '', gateway MAC ''", terminals.Printed);
             }
         }
 
@@ -74,6 +78,11 @@ namespace SampleNKHW_CS.Tests
                     Ui.Call(dialog, "BtnConfigure_Click");
                     Assert.Equal("Configuration OK", Text(dialog, "LblResult"));
                     Assert.Contains("[IP2001] server: 127.0.0.1 (the machine that asked)", terminals.Printed);
+
+                    Ui.Get<ComboBox>(dialog, "CboServerGateway").SelectedIndex = 1;
+                    Ui.Get<TextBox>(dialog, "TxtServerGateway").Text = "127.0.0.9";
+                    Ui.Call(dialog, "BtnConfigure_Click");
+                    Assert.Contains("[IP2001] server: 127.0.0.1, gateway IP '127.0.0.9', gateway MAC ''", terminals.Printed);
 
                     Ui.Get<CheckBox>(dialog, "ChkUseThisMachine").Checked = false;
                     Ui.Get<TextBox>(dialog, "TxtNewServerAddress").Text = "127.0.0.7";

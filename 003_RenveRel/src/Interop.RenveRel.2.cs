@@ -564,12 +564,19 @@ namespace RenveRel
         }
         
         /// <summary>
-        /// Dispose runs the finalization teardown immediately and then suppresses the finalizer, so
-        /// that teardown does not run a second time for this instance.
+        /// Dispose unadvises every subscription, releases the connection point, if one is held,
+        /// and returns the provider to its constructed state.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            if ((this.m_ConnectionPoint != null))
+            {
+                foreach (ICylafenFPMultiCaptureEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            }
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
             System.GC.SuppressFinalize(this);
         }
     }

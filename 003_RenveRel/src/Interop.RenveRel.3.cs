@@ -698,9 +698,16 @@ namespace RenveRel
 
     public void Dispose()
     {
-      // GC.SuppressFinalize after the cleanup stops the finalizer from running the same cleanup a
-      // second time.
-      Finalize();
+      // Unadvises every subscription, releases the connection point, if one is held, and returns
+      // the provider to its constructed state.
+      if (m_ConnectionPoint != null)
+      {
+        foreach (ICylafenFPCaptureEvents_SinkHelper helper in m_aEventSinkHelpers)
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        Marshal.ReleaseComObject(m_ConnectionPoint);
+      }
+      m_ConnectionPoint = null;
+      m_aEventSinkHelpers = null;
       GC.SuppressFinalize(this);
     }
   }
@@ -752,7 +759,14 @@ namespace RenveRel
 
     public void Dispose()
     {
-      Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (ICylafenFPBaseEvents_SinkHelper helper in m_aEventSinkHelpers)
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        Marshal.ReleaseComObject(m_ConnectionPoint);
+      }
+      m_ConnectionPoint = null;
+      m_aEventSinkHelpers = null;
       GC.SuppressFinalize(this);
     }
   }

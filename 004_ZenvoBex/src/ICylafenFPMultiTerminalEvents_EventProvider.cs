@@ -803,10 +803,14 @@ namespace ZenvoBex
         #region Shutdown
         public void Dispose()
         {
-            // The null test lets Dispose run more than once, and skips the release when nothing
-            // was ever added or the last handler was already removed.
+            // The null test lets Dispose run more than once, and skips the unadvise and release
+            // when nothing was ever added or the last handler was already removed.
             if (m_ConnectionPoint != null)
+            {
+                foreach (ICylafenFPMultiTerminalEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
             // With both fields null the provider is back in its constructed state. A later add
             // calls Init again on the same container.
             m_ConnectionPoint = null;

@@ -1071,13 +1071,17 @@ namespace ZenvoBex
 		}
 
 		/// <summary>
-		/// Releases the connection point, if one is held, and returns the provider to its
-		/// constructed state.
+		/// Unadvises every subscription and releases the connection point, if one is held, and
+		/// returns the provider to its constructed state.
 		/// </summary>
 		public void Dispose()
 		{
 			if (m_ConnectionPoint != null)
+			{
+				foreach (ICylafenFPTerminalEvents_SinkHelper helper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+			}
 			m_ConnectionPoint = null;
 			m_aEventSinkHelpers = null;
 			GC.SuppressFinalize(this);

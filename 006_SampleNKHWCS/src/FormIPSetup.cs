@@ -100,7 +100,7 @@ namespace SampleNKHW_CS
 				= LblCurrentNetworkMask.Visible = LblCurrentGateway.Visible
 				= BtnUseNoneGateway.Visible
 				= showNetworkSettings;
-			lblNewServerPort.Visible = CboServerGateway.Visible = TxtServerGateway.Visible = TxtCurrentServerMAC.Visible = !showNetworkSettings;
+			LblGateway.Visible = CboServerGateway.Visible = TxtServerGateway.Visible = TxtCurrentServerMAC.Visible = !showNetworkSettings;
 
 			// Check to see if this device type supports DHCP configuration.
 			if (hwType == NKHWHardwareType.KZ_Plus || hwType == NKHWHardwareType.ControlIDiDBox)
@@ -344,7 +344,11 @@ namespace SampleNKHW_CS
 					// targets the new address only when the device confirmed it.
 					CurrentIP = newIPAddress;
 					TxtCurrentIPAddress.Text = newIPAddress;
+					// The refresh also fills the new server address and port, so typed ones are put back.
+					string typedServerAddress = TxtNewServerAddress.Text, typedServerPort = TxtNewServerPort.Text;
 					ShowCurrentIPConfiguration();
+					TxtNewServerAddress.Text = typedServerAddress;
+					TxtNewServerPort.Text = typedServerPort;
 				}
 				catch (Exception xcp)
 				{
@@ -359,7 +363,7 @@ namespace SampleNKHW_CS
 				Terminal.Active = true;
 				try
 				{
-					// AutoConfigureServer is used only for "This machine" with gateway "None". Any
+					// AutoConfigureServer alone is used for "This machine" with gateway "None". Any
 					// other combination sends the text fields.
 					if (ChkUseThisMachine.Checked && CboServerGateway.SelectedIndex == 0)
 					{
@@ -368,6 +372,13 @@ namespace SampleNKHW_CS
 					else
 					{
 						string newServerAddress = TxtNewServerAddress.Text;
+						// "This machine" with a server gateway: the terminal takes this machine's
+						// address first, and it is sent again with the gateway.
+						if (ChkUseThisMachine.Checked)
+						{
+							Terminal.AutoConfigureServer();
+							newServerAddress = Terminal.ServerIP;
+						}
 						// The port field is visible only for ControlID, giving "host" + ':' +
 						// "8081" → "host:8081".
 						if (TxtNewServerPort.Visible)

@@ -81,6 +81,8 @@ namespace SampleNKHW_CS {
                 TxtIPAddress.Text = discoverForm.ChosenIP;
                 // The old connection no longer matches the displayed serial and IP.
                 neoTerminal.Active = false;      // deactivate, since the serial/IP have been changed
+                BtnConnect.Text = "Connect";
+                tabControlCommands.Enabled = false;
                 TxtFirmwareVersion.Text = "Not connected";
                 TxtHardwareType.Clear();
             }
@@ -617,7 +619,10 @@ namespace SampleNKHW_CS {
         }
 
         private void neoTerminal_OnVideoFrame(object sender, AxZenvoBex.ICylafenFPTerminalEvents_OnVideoFrameEvent e) {
+            Bitmap previousFrame = LastVideoFrame;
             LastVideoFrame = PictureToBitmap(e.image);
+            if (previousFrame != null)
+                previousFrame.Dispose();
             // Sizing the box to the frame lets the scrolling panel show scrollbars for frames
             // larger than the panel.
             PbxVideo.Width = LastVideoFrame.Width;

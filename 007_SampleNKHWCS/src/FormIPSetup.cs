@@ -88,7 +88,7 @@ namespace SampleNKHW_CS
             TxtCurrentGateway.Visible =
             LblCurrentGateway.Visible =
             BtnUseNoneGateway.Visible = showNetMaskAndGateway;
-            lblPort.Visible = !showNetMaskAndGateway;
+            LblGateway.Visible = !showNetMaskAndGateway;
             
             CboServerGateway.Visible = !showNetMaskAndGateway;
             TxtServerGateway.Visible = !showNetMaskAndGateway;
@@ -325,7 +325,10 @@ namespace SampleNKHW_CS
                     // both succeed. A failure returns before the server step runs.
                     CurrentIP = newIpAddress;
                     TxtCurrentIPAddress.Text = newIpAddress;
+                    // The refresh also fills the new server address, so a typed one is put back.
+                    string typedServerAddress = TxtNewServerAddress.Text;
                     ShowCurrentIPConfiguration();
+                    TxtNewServerAddress.Text = typedServerAddress;
                 }
                 catch (Exception ex)
                 {
@@ -340,7 +343,7 @@ namespace SampleNKHW_CS
 
                 try
                 {
-                    // AutoConfigureServer is used only when "This machine" is checked and no
+                    // AutoConfigureServer alone is used when "This machine" is checked and no
                     // server gateway is selected.
                     if (ChkUseThisMachine.Checked && CboServerGateway.SelectedIndex == 0)
                     {
@@ -349,6 +352,13 @@ namespace SampleNKHW_CS
                     else
                     {
                         string newServerIpAddress = TxtNewServerAddress.Text;
+                        // "This machine" with a server gateway: the terminal takes this machine's
+                        // address first, and it is sent again with the gateway.
+                        if (ChkUseThisMachine.Checked)
+                        {
+                            Terminal.AutoConfigureServer();
+                            newServerIpAddress = Terminal.ServerIP;
+                        }
                         // One text box carries either the server gateway IP or its MAC, chosen by
                         // the combo index. The unused value is sent as an empty string.
                         string newServerGatewayIP = CboServerGateway.SelectedIndex == 1 ? TxtServerGateway.Text : "";
