@@ -8,7 +8,7 @@ namespace RenveRel
   /// FHidden keeps the type out of type-library browsers. ClassInterfaceType.None means COM sees
   /// only the event interface this class implements, not a generated class interface.
   /// </summary>
-  [TypeLibType((short) TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
   public sealed class ICylafenFPBaseEvents_SinkHelper : ICylafenFPBaseEvents
   {
     /// <summary>

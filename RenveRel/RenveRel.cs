@@ -10,7 +10,7 @@ namespace RenveRel
     /// inserting, removing or reordering members shifts every later slot even when the DispIds stay
     /// correct.
     /// </summary>
-    [ComImport, Guid("2D4E89A6-F463-4385-B59C-B8722459AEDD"), TypeLibType(4160)]
+    [ComImport, Guid("2D4E89A6-F463-4385-B59C-B8722459AEDD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICylafenFPBase
     {
         [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall)]
@@ -132,7 +132,7 @@ namespace RenveRel
     /// Sensor-bound counterpart of ICylafenFPBase. DispIds here form a separate numbering space, so
     /// values such as 0xcc mean different members than in the base interface.
     /// </summary>
-    [ComImport, Guid("125EE4DE-861E-417B-8606-1EB5126F68A9"), TypeLibType(4160)]
+    [ComImport, Guid("125EE4DE-861E-417B-8606-1EB5126F68A9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICylafenFPCapture
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]
@@ -177,7 +177,7 @@ namespace RenveRel
     /// order, so each DispId must match the source's event numbering. Declaration order does not
     /// matter here, which is why OnCaptured (0xcc) can follow OnNotRecognized2 (0xdd).
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("1AF5F615-6E3D-4C84-9F7B-0C2D14DE06A5"), TypeLibType(0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("1AF5F615-6E3D-4C84-9F7B-0C2D14DE06A5"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ICylafenFPCaptureEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

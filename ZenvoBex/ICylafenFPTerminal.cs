@@ -6,14 +6,14 @@ namespace ZenvoBex
     
     
     /// <summary>
-    /// This is a dual interface: TypeLibType 4160 is FDual plus FDispatchable. Callers can bind
-    /// through the vtable or through IDispatch. For vtable calls, the declaration order of the
+    /// This is a dual interface (FDual plus FDispatchable). Callers can bind through the vtable
+    /// or through IDispatch. For vtable calls, the declaration order of the
     /// members below must match the type library slot order, after the members inherited from
     /// CylafenFPTerminalH. Reordering, inserting or removing a member shifts every later slot, and
     /// calls then land on the wrong native method with no compile error.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("57933C68-6E12-4EA6-8B15-73DC77707555")]
     public interface ICylafenFPTerminal : ZenvoBex.CylafenFPTerminalH
     {
@@ -427,14 +427,13 @@ namespace ZenvoBex
     }
     
     /// <summary>
-    /// This is a pure dispinterface: TypeLibType 4096 is FDispatchable, and InterfaceType 2 is
-    /// InterfaceIsIDispatch. Events arrive only through IDispatch.Invoke, matched by DispId, so
-    /// member order here does not affect dispatch. That is why OnFaceImage2 can carry ID 218 ahead
+    /// This is a pure dispinterface (FDispatchable, InterfaceIsIDispatch). Events arrive only
+    /// through IDispatch.Invoke, matched by DispId, so member order here does not affect dispatch. That is why OnFaceImage2 can carry ID 218 ahead
     /// of OnLog at 217. Changing any DispId breaks event delivery.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("BA2D1E9E-96AC-43D2-B8B8-E685FED80FC6")]
     public interface ICylafenFPTerminalEvents
     {

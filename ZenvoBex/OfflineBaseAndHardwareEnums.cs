@@ -26,12 +26,12 @@ namespace ZenvoBex
     }
 
     /// <summary>
-    /// TypeLibType 4160 marks the interface dual and dispatchable; DispIds must stay as declared
+    /// FDual and FDispatchable mark the interface dual and dispatchable; DispIds must stay as declared
     /// because late-bound callers use them, not member order.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("E6587DB0-3AC0-4B78-9C99-27273585B4B8")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface NKBOCards
     {
         /// <summary>
@@ -53,7 +53,7 @@ namespace ZenvoBex
         [System.Runtime.InteropServices.DispId(202)]
         ZenvoBex.NKBOCard this[[System.Runtime.InteropServices.In] int index] {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc(256)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
             [System.Runtime.InteropServices.DispId(202)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -68,7 +68,7 @@ namespace ZenvoBex
     }
 
     [System.Runtime.InteropServices.Guid("B59C25BE-0CCB-4D78-BF8F-857C6880B477")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NKBODeleteList
     {
@@ -116,7 +116,7 @@ namespace ZenvoBex
     }
 
     [System.Runtime.InteropServices.Guid("2A8F1D3F-0FF7-4507-BC60-F78D9E7795DC")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NKBOEvents
     {
@@ -128,12 +128,12 @@ namespace ZenvoBex
         }
         
         /// <summary>
-        /// TypeLibFunc(256) flags this getter as the default member used by scripting clients.
+        /// FDefaultCollelem flags this getter as the default member used by scripting clients.
         /// </summary>
         [System.Runtime.InteropServices.DispId(202)]
         ZenvoBex.NKBOEvent this[[System.Runtime.InteropServices.In] int index] {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc(256)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
             [System.Runtime.InteropServices.DispId(202)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -189,7 +189,7 @@ namespace ZenvoBex
     }
 
     [System.Runtime.InteropServices.Guid("29F4E061-6ED9-46AB-8A57-86498895CBEF")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NKBOPersons
     {
@@ -205,7 +205,7 @@ namespace ZenvoBex
         ZenvoBex.NKBOPerson this[[System.Runtime.InteropServices.In] int index] {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispId(203)]
-            [System.Runtime.InteropServices.TypeLibFunc(256)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -235,12 +235,12 @@ namespace ZenvoBex
     }
 
     /// <summary>
-    /// TypeLibType 2 marks a creatable coclass; ClassInterfaceType.None means callers work through
+    /// FCanCreate marks a creatable coclass; ClassInterfaceType.None means callers work through
     /// the implemented interfaces.
     /// </summary>
     [System.Runtime.InteropServices.Guid("F15A79AD-321C-4754-A48D-AF15C8A45689")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImport()]
     public class NKBOScheduleClass : INKBOSchedule, NKBOSchedule
     {
@@ -255,7 +255,7 @@ namespace ZenvoBex
     }
 
     [System.Runtime.InteropServices.Guid("3D6375CB-3FBD-45AE-ABA0-5056449FAC8F")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NKBOScheduleDay
     {
@@ -290,7 +290,7 @@ namespace ZenvoBex
     }
 
     [System.Runtime.InteropServices.Guid("423C362D-14BA-452B-9B9B-2950998BD036")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NKBOSchedules
     {
@@ -301,7 +301,7 @@ namespace ZenvoBex
         [System.Runtime.InteropServices.DispId(203)]
         ZenvoBex.NKBOSchedule this[[System.Runtime.InteropServices.In] int index] {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc(256)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
             [System.Runtime.InteropServices.DispId(203)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -332,7 +332,7 @@ namespace ZenvoBex
     }
 
     [System.Runtime.InteropServices.Guid("1B4AFC8C-6799-4B3A-9024-CAE26A4A8B09")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NKBOTemplates
     {
@@ -343,7 +343,7 @@ namespace ZenvoBex
         [System.Runtime.InteropServices.DispId(203)]
         ZenvoBex.NKBOTemplate this[[System.Runtime.InteropServices.In] int index] {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc(256)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
             [System.Runtime.InteropServices.DispId(203)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -358,7 +358,7 @@ namespace ZenvoBex
     }
 
     [System.Runtime.InteropServices.Guid("BB498772-6460-431E-8242-19A73FB7A092")]
-    [System.Runtime.InteropServices.TypeLibType(4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface NKBOfflineBase
     {
@@ -395,73 +395,73 @@ namespace ZenvoBex
     [System.Runtime.InteropServices.Guid("B6738897-7A5D-4F92-9FC6-10A4F621521D")]
     public abstract class BRATABEX3Constants
     {
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3Permanent = 1;
         /// <summary>
         /// 65535 is the largest 16-bit unsigned value; the same pair of values appears as
         /// NKHWConstants.nkhwPermanent and nkhwInfinite.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3InfiniteTime = 65535;
         /// <summary>
         /// The operation-mode field is bits 8 to 11 (0x0F00); compare (value &amp; 3840) against
         /// the mode constants below rather than testing single bits, since Normal is 0x0300 and
         /// Western 0x0400 share no bit pattern with a simple flag test.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileMaskOperationMode = 3840;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileModeNone = 0;
         /// <summary>
         /// Normal (0x0300) sets bits 8 and 9 while Western (0x0400) sets bit 10, so a test like
         /// (value &amp; 1024) != 0 does not tell the modes apart from other values inside the mask;
         /// mask first, then compare for equality.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileModeNormal = 768;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileModeWestern = 1024;
         /// <summary>
         /// Free entry (bit 5) and free exit (bit 4) are single flags outside both disarm fields and
         /// the mode field, so they can be ORed into the same turnstile word.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileFreeEntry = 32;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileFreeExit = 16;
         /// <summary>
         /// Entry disarm occupies bits 2 and 3 (0x0C); shift the masked value right by
         /// brataBex3TurnstileShiftDisarmEntry to get a 0 to 3 value, e.g. (13 &amp; 12) &gt;&gt; 2 = 3.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileMaskDisarmEntry = 12;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileShiftDisarmEntry = 2;
         /// <summary>
         /// Exit disarm occupies bits 0 and 1 with no shift, so it reads as value &amp; 3 directly;
         /// it shares no bits with the entry field above.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3TurnstileMaskDisarmExit = 3;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationGeneral = 1;
         /// <summary>
         /// Bit 1 (value 2) is not defined here or in NKHWActivationBits, and bit 8 (256) is skipped
         /// before BarCodePuller at bit 9.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationKeyboardOnline = 4;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationKeyboardOffline = 8;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationIButtonOnline = 16;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationIButtonOffline = 32;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationMiFareOnline = 64;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationMiFareOffline = 128;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ActivationBarCodePuller = 512;
         /// <summary>
         /// Pin-use flags skip bit 3 (8); KeyboardOffline is bit 4. These four members lack the
@@ -471,19 +471,19 @@ namespace ZenvoBex
         public const int brataBex3PinUseEnterOffline = 2;
         public const int brataBex3PinUseTimeout = 4;
         public const int brataBex3PinUseKeyboardOffline = 16;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ResetEntryCount = 1;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ResetExitCount = 2;
         /// <summary>
         /// The spelling "Unautorized" is part of the public name; callers must use it as written,
         /// while the exit counterpart is spelled "Unauthorized".
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ResetUnautorizedEntryCount = 4;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ResetUnauthorizedExitCount = 8;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3ResetStatus = 16;
         /// <summary>
         /// Status bits are ordered so that bit 0 is ExitAllowed and bit 8 is SensorFailure; several
@@ -501,25 +501,25 @@ namespace ZenvoBex
         public const int brataBex3SensorStateSensor1 = 1;
         public const int brataBex3SensorStateSensor2 = 2;
         public const int brataBex3SensorStateDirection = 4;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaAcceptPartial = 1;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaRequiresEnter = 2;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaCancelClears = 4;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaCancelAborts = 8;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaAbortNonEmpty = 16;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaHidden = 32;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaClearAfterReturn = 64;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaAutoTransmit = 128;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaTransmitUntilTimeout = 256;
-        [System.Runtime.InteropServices.TypeLibVar(0x40)]
+        [System.Runtime.InteropServices.TypeLibVar(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         public const int brataBex3EditAreaInvisibleWhenEmpty = 512;
         public const int brataBex3StatusDisplayFailure = 1;
         public const int brataBex3StatusDisplayDetected = 2;
