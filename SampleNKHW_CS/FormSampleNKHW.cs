@@ -162,10 +162,10 @@ namespace SampleNKHW_CS {
                 int c = int.Parse(TxtMessageColumn.Text);
                 int l = int.Parse(TxtMessageLine.Text);
                 int t;
-                // 65535 is sent as the undefined time. Otherwise the time is in 1/100 s, so 200 is
-                // 2 seconds.
+                // nkhwInfinite (65535) is sent as the undefined time. Otherwise the time is in
+                // 1/100 s, so 200 is 2 seconds.
                 if (ChkMessageUndefined.Checked)
-                    t = 65535;
+                    t = (int)NKHWConstants.nkhwInfinite;
                 else
                     t = int.Parse(TxtMessageTime.Text);
                 string s = TxtMessage.Text;
@@ -230,11 +230,11 @@ namespace SampleNKHW_CS {
 
         // Turnstile checkbox, if checked activate, otherwise deactivate
         private void ChkTurnstile_CheckedChanged(object sender, EventArgs e) {
-            // Bits 8 to 11 of the turnstile configuration value hold the turnstile mode, and zero
-            // there means 'none'. For example, 0x0105 & 0xf00 = 0x100, which passes. NKHW_3P_USB
-            // skips this check.
+            // Bits 8 to 11 of the turnstile configuration value (nkhwTurnstileMaskMode, 0xf00) hold
+            // the turnstile mode, and zero there means 'none'. For example, 0x0105 & 0xf00 = 0x100,
+            // which passes. NKHW_3P_USB skips this check.
             if (ChkTurnstile.Checked && neoTerminal.HardwareType != NKHWHardwareType.NKHW_3P_USB &&
-                    (neoTerminal.GetConfigurationValue(NKHWConfiguration.nkhwConfigTurnstile) & 0xf00) == 0) {
+                    (neoTerminal.GetConfigurationValue(NKHWConfiguration.nkhwConfigTurnstile) & (int)NKHWTurnstileBits.nkhwTurnstileMaskMode) == (int)NKHWTurnstileBits.nkhwTurnstileModeNone) {
                 // Unchecking here raises this handler again with Checked false, which then
                 // disables both direction buttons.
                 ChkTurnstile.Checked = false;
@@ -342,7 +342,7 @@ namespace SampleNKHW_CS {
             // Maps the list position to the device number shown in each item's text. Positions 0
             // to 11 become 1 to 12, position 12 becomes 15 and position 13 becomes 16. With
             // nothing selected, SelectedIndex is -1 and devIndex is 0.
-            int devIndex = (CboDevice.SelectedIndex < 12 ? CboDevice.SelectedIndex + 1 : (CboDevice.SelectedIndex == 12 ? 15 : 16));
+            int devIndex = (CboDevice.SelectedIndex < 12 ? CboDevice.SelectedIndex + 1 : (CboDevice.SelectedIndex == 12 ? (int)NKHWDevice.nkhwDeviceSensorGreenLED : (int)NKHWDevice.nkhwDeviceSensorRedLED));
             try {
                 NKHWDevice device = (NKHWDevice)devIndex;
                 bool on = chkOn.Checked;
@@ -475,7 +475,7 @@ namespace SampleNKHW_CS {
             NKHWConfiguration config = (NKHWConfiguration)index;
             int value;
             if (int.TryParse(TxtValueDecimal.Text, out value)) {
-                int permanent = ChkPermanentNumeric.Checked ? 1 : 0;
+                int permanent = ChkPermanentNumeric.Checked ? (int)NKHWConstants.nkhwPermanent : 0;
                 neoTerminal.SetConfigurationValue(config, value, permanent);
             } else
                 MessageBox.Show(this, "Invalid value", "Numeric options");
@@ -534,7 +534,7 @@ namespace SampleNKHW_CS {
         }
 
         private void neoTerminal_OnKeyboardInput(object sender, AxZenvoBex.ICylafenFPTerminalEvents_OnKeyboardInputEvent e) {
-            ZenvoBex.NkKeyboardInputC input = (ZenvoBex.NkKeyboardInputC)e.pInput;
+            ZenvoBex.NkKeyboardInputC input = e.pInput;
             string s = string.Format("KBD.INPUT: text={0}", input.Text);
             if (input.InputType == NKHWKeyInputType.nkhwKeyInputTextPassword)  // 1=password/0=regular
                 s += string.Format(", password={0}", input.Password);
