@@ -2,22 +2,19 @@ namespace AxZenvoBex {
     
     
     /// <summary>
-    ///x Base interface to receive events of type CylafenFPTerminal
-    ///x 
+    /// Base interface to receive events of type CylafenFPTerminal
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxCylafenFPTerminalEventMulticaster : ZenvoBex.ICylafenFPTerminalEvents {
         
         /// <summary>
-        ///x Parent control containing this multicaster and raising events
-        ///x from the underlying COM component
-        ///x 
+        /// Parent control containing this multicaster and raising events
+        /// from the underlying COM component
         /// </summary>
         private AxCylafenFPTerminal parent;
         
         /// <summary>
-        ///x Class constructor
-        ///x 
+        /// Class constructor
         /// </summary>
         public AxCylafenFPTerminalEventMulticaster(AxCylafenFPTerminal parent) {
             // The parent is stored without a null check and every event method dereferences it, so
@@ -34,8 +31,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnKeyboard ' event to clients
-        ///x 
+        /// Raise the 'OnKeyboard ' event to clients
         /// </summary>
         public virtual void OnKeyboard(string typedString) {
             // Construct the event argument object
@@ -45,8 +41,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnIButton ' event to clients
-        ///x 
+        /// Raise the 'OnIButton ' event to clients
         /// </summary>
         public virtual void OnIButton(string iButton) {
             // Construct the event argument object
@@ -56,8 +51,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnCard ' event to clients
-        ///x 
+        /// Raise the 'OnCard ' event to clients
         /// </summary>
         public virtual void OnCard(int cardSerialNumber, string cardContents) {
             // Construct the event argument object
@@ -67,8 +61,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnImage ' event to clients
-        ///x 
+        /// Raise the 'OnImage ' event to clients
         /// </summary>
         public virtual void OnImage(stdole.StdPicture image) {
             // Construct the event argument object
@@ -78,8 +71,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnSensorChange ' event to clients
-        ///x 
+        /// Raise the 'OnSensorChange ' event to clients
         /// </summary>
         public virtual void OnSensorChange(int state, int maskUp, int maskDown) {
             // Construct the event argument object
@@ -89,8 +81,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnCard2 ' event to clients
-        ///x 
+        /// Raise the 'OnCard2 ' event to clients
         /// </summary>
         public virtual void OnCard2(short cardPort, int cardSerialNumber, string cardContents) {
             // Construct the event argument object
@@ -100,8 +91,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnHeartbeatTimeout ' event to clients
-        ///x 
+        /// Raise the 'OnHeartbeatTimeout ' event to clients
         /// </summary>
         public virtual void OnHeartbeatTimeout() {
             // Construct the event argument object
@@ -111,8 +101,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnTurnstileTurned ' event to clients
-        ///x 
+        /// Raise the 'OnTurnstileTurned ' event to clients
         /// </summary>
         public virtual void OnTurnstileTurned(int direction) {
             // Construct the event argument object
@@ -122,8 +111,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnTransfer ' event to clients
-        ///x 
+        /// Raise the 'OnTransfer ' event to clients
         /// </summary>
         public virtual void OnTransfer(int bytesDone, int bytesTotal) {
             // Construct the event argument object
@@ -133,8 +121,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnVideoFrame ' event to clients
-        ///x 
+        /// Raise the 'OnVideoFrame ' event to clients
         /// </summary>
         public virtual void OnVideoFrame(stdole.StdPicture image) {
             // Construct the event argument object
@@ -144,8 +131,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnTemplate ' event to clients
-        ///x 
+        /// Raise the 'OnTemplate ' event to clients
         /// </summary>
         public virtual void OnTemplate(object templateData, ZenvoBex.NKHWTemplateFormat format, int pOrigin) {
             // Construct the event argument object
@@ -155,8 +141,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnImage2 ' event to clients
-        ///x 
+        /// Raise the 'OnImage2 ' event to clients
         /// </summary>
         public virtual void OnImage2(stdole.StdPicture image, int pOrigin) {
             // Construct the event argument object
@@ -166,8 +151,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnStandaloneAction ' event to clients
-        ///x 
+        /// Raise the 'OnStandaloneAction ' event to clients
         /// </summary>
         public virtual void OnStandaloneAction(object eventData, int format) {
             // Construct the event argument object
@@ -177,8 +161,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnCardInput ' event to clients
-        ///x 
+        /// Raise the 'OnCardInput ' event to clients
         /// </summary>
         public virtual void OnCardInput(ZenvoBex.NkCardInputC cardInput) {
             // Construct the event argument object
@@ -188,8 +171,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnKeyboardInput ' event to clients
-        ///x 
+        /// Raise the 'OnKeyboardInput ' event to clients
         /// </summary>
         public virtual void OnKeyboardInput(ZenvoBex.NkKeyboardInputC pInput) {
             // Construct the event argument object
@@ -199,8 +181,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnFaceImage ' event to clients
-        ///x 
+        /// Raise the 'OnFaceImage ' event to clients
         /// </summary>
         public virtual void OnFaceImage(int pOrigin, string imageFormat, object imageBytes, string personCode) {
             // Construct the event argument object
@@ -210,8 +191,7 @@ namespace AxZenvoBex {
         }
         
         /// <summary>
-        ///x Raise the 'OnFaceImage2 ' event to clients
-        ///x 
+        /// Raise the 'OnFaceImage2 ' event to clients
         /// </summary>
         public virtual void OnFaceImage2(int pOrigin, string imageFormat, object imageBytes, string personCode, string extraParam) {
             // Construct the event argument object
@@ -221,8 +201,7 @@ namespace AxZenvoBex {
         }
 
         /// <summary>
-        ///x Raise the 'OnLog ' event to clients
-        ///x 
+        /// Raise the 'OnLog ' event to clients
         /// </summary>
         public virtual void OnLog(ZenvoBex.NKBLogLevel pLevel, string pMessage) {
             // Construct the event argument object
