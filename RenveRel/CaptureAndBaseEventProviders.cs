@@ -50,25 +50,25 @@ namespace RenveRel
       // Guid(byte[]) needs exactly 16 bytes and throws ArgumentException for any other length. The
       // value selects which connection point the container is asked for.
       Guid g = new Guid(new byte[] {
-                                     (byte)21,
-                                       (byte)246,
-                                       (byte)245,
-                                       (byte)26,
-                                       (byte)61,
-                                       (byte)110,
-                                       (byte)132,
-                                       (byte)76,
-                                       (byte)159,
-                                       (byte)123,
-                                       (byte)12,
-                                       (byte)45,
-                                       (byte)20,
-                                       (byte)222,
-                                       (byte)6,
-                                       (byte)165
+                                     21,
+                                       246,
+                                       245,
+                                       26,
+                                       61,
+                                       110,
+                                       132,
+                                       76,
+                                       159,
+                                       123,
+                                       12,
+                                       45,
+                                       20,
+                                       222,
+                                       6,
+                                       165
                                    });
       m_ConnectionPointContainer.FindConnectionPoint(ref g , out pCP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+      m_ConnectionPoint = pCP;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -133,7 +133,7 @@ namespace RenveRel
                 // made before that does nothing.
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -181,7 +181,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -226,7 +226,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -271,7 +271,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -316,7 +316,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -361,7 +361,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -406,7 +406,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -451,7 +451,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -496,7 +496,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -541,7 +541,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -586,7 +586,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -631,7 +631,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -676,7 +676,7 @@ namespace RenveRel
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 if(len <= 1)
                 {
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
                 }
@@ -726,25 +726,25 @@ namespace RenveRel
     {
       System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
       Guid g = new Guid(new byte[] {
-                                     (byte)51,
-                                       (byte)152,
-                                       (byte)125,
-                                       (byte)34,
-                                       (byte)246,
-                                       (byte)120,
-                                       (byte)83,
-                                       (byte)78,
-                                       (byte)175,
-                                       (byte)97,
-                                       (byte)158,
-                                       (byte)220,
-                                       (byte)217,
-                                       (byte)165,
-                                       (byte)125,
-                                       (byte)21
+                                     51,
+                                       152,
+                                       125,
+                                       34,
+                                       246,
+                                       120,
+                                       83,
+                                       78,
+                                       175,
+                                       97,
+                                       158,
+                                       220,
+                                       217,
+                                       165,
+                                       125,
+                                       21
                                    });
       m_ConnectionPointContainer.FindConnectionPoint(ref g , out pCP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+      m_ConnectionPoint = pCP;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 

@@ -31,7 +31,7 @@ namespace RenveRel
             // connection point, and every later Advise and Unadvise goes through it.
             System.Guid tmp = new System.Guid(new byte[] { 40, 206, 2, 91, 207, 197, 217, 76, 148, 177, 85, 23, 133, 20, 2, 200 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

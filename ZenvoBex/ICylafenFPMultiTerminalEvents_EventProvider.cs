@@ -33,15 +33,15 @@ namespace ZenvoBex
         System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         #endregion
         #region Constructor
-        public ICylafenFPMultiTerminalEvents_EventProvider(object ithis)
+        public ICylafenFPMultiTerminalEvents_EventProvider(object pContainer)
         {
             // The cast is checked here, so an object that does not expose
             // IConnectionPointContainer fails at construction with InvalidCastException rather
             // than on the first add.
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ithis);
+            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer);
         }
         #endregion
-        #region Connection Point setup os shutdown
+        #region Connection Point setup
         /// <summary>
         /// Runs only under the lock, from an add method, when no connection point is held. It also
         /// starts a new empty helper list, so helpers from an earlier subscribe cycle are never
@@ -56,7 +56,7 @@ namespace ZenvoBex
             // A failing HRESULT from FindConnectionPoint surfaces as an exception. In that case
             // m_ConnectionPoint stays null, and the next add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out tmp );
-            m_ConnectionPoint = ( System.Runtime.InteropServices.ComTypes.IConnectionPoint ) tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
         #endregion

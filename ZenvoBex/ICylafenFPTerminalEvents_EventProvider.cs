@@ -36,7 +36,7 @@ namespace ZenvoBex
 		    { 	158,30,45,186,172,150,210,67,
 			   184,184,230,133,254,216,15,198 } );
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint  )pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		/// <summary>
