@@ -656,9 +656,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("get_SensorActive", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.get_SensorActive(sensorIndex);
-				return ret;
+				return this.ocx.get_SensorActive(sensorIndex);
         }
 
 
@@ -671,9 +669,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("SynchronizeOffline", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                ZenvoBex._NKBOfflineBase ret;
-				ret = this.ocx.SynchronizeOffline(synchronizationType);
-				return ret;
+				return this.ocx.SynchronizeOffline(synchronizationType);
         }
         
 
@@ -683,9 +679,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                string ret;
-				ret = this.ocx.GetVersion();
-				return ret;
+				return this.ocx.GetVersion();
         }
         
 
@@ -695,9 +689,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("GetSerialNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                string ret;
-				ret = this.ocx.GetSerialNumber();
-				return ret;
+				return this.ocx.GetSerialNumber();
         }
         
         /// <summary>
@@ -740,9 +732,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("GetClock", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                DateTime ret;
-				ret = this.ocx.GetClock();
-				return ret;
+				return this.ocx.GetClock();
         }
         
 
@@ -803,9 +793,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("GetConfigurationValue", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                int ret;
-				ret = this.ocx.GetConfigurationValue(indConfig);
-				return ret;
+				return this.ocx.GetConfigurationValue(indConfig);
         }
         
         /// <summary>
@@ -849,9 +837,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("GetStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                int ret;
-				ret = this.ocx.GetStatus(numStatus, clearMask);
-				return ret;
+				return this.ocx.GetStatus(numStatus, clearMask);
         }
         
         public virtual string Version()
@@ -860,9 +846,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                string ret;
-				ret = this.ocx.Version();
-				return ret;
+				return this.ocx.Version();
         }
         
         public virtual ZenvoBex.NKHWDisplayType DisplayType()
@@ -871,9 +855,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("DisplayType", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                ZenvoBex.NKHWDisplayType ret;
-				ret = this.ocx.DisplayType();
-				return ret;
+				return this.ocx.DisplayType();
         }
         
         /// <summary>
@@ -917,9 +899,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("PollKeyboard", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.PollKeyboard(out typedString);
-				return ret;
+				return this.ocx.PollKeyboard(out typedString);
         }
         
 
@@ -929,9 +909,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("PollIButton", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.PollIButton(out iButton);
-				return ret;
+				return this.ocx.PollIButton(out iButton);
         }
         
 
@@ -941,9 +919,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("PollCard", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.PollCard(out cardSerialNumber, out cardNumber);
-				return ret;
+				return this.ocx.PollCard(out cardSerialNumber, out cardNumber);
         }
         
 
@@ -1021,9 +997,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("UnlockTurnstile", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.UnlockTurnstile(direction1, direction2, timeCs);
-				return ret;
+				return this.ocx.UnlockTurnstile(direction1, direction2, timeCs);
         }
         
         public virtual void ClearSensorMonitor()
@@ -1045,9 +1019,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("get_SensorMonitorUp", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.get_SensorMonitorUp(sensorIndex);
-				return ret;
+				return this.ocx.get_SensorMonitorUp(sensorIndex);
         }
         
         public virtual void set_SensorMonitorUp(int sensorIndex, bool value)
@@ -1065,9 +1037,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("get_SensorMonitorDown", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.get_SensorMonitorDown(sensorIndex);
-				return ret;
+				return this.ocx.get_SensorMonitorDown(sensorIndex);
         }
         
         public virtual void set_SensorMonitorDown(int sensorIndex, bool value)
@@ -1098,9 +1068,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("SensorInMask", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.SensorInMask(sensorIndex, mask);
-				return ret;
+				return this.ocx.SensorInMask(sensorIndex, mask);
         }
         
         public virtual void ReadCardBlock(short cardPort, int cardSerialNumber, short blockNumber)
@@ -1137,9 +1105,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("GetOption", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                string ret;
-				ret = this.ocx.GetOption(optionName, iValueType);
-				return ret;
+				return this.ocx.GetOption(optionName, iValueType);
         }
         
         /// <summary>
@@ -1151,9 +1117,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("SetOption", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                int ret;
-				ret = this.ocx.SetOption(optionName, optionValue, permanent);
-				return ret;
+				return this.ocx.SetOption(optionName, optionValue, permanent);
         }
         
         public virtual void ShowBitmap(int x, int y, int timeCs, string fileName)
@@ -1213,9 +1177,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("SupportsRestart", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                bool ret;
-				ret = this.ocx.SupportsRestart();
-				return ret;
+				return this.ocx.SupportsRestart();
         }
 
         public virtual ZenvoBex.NkCardInputC PollCardInput()
@@ -1224,9 +1186,7 @@ namespace AxZenvoBex
                 {
                     throw new AxHost.InvalidActiveXStateException("PollCardInput", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                ZenvoBex.NkCardInputC ret;
-				ret = this.ocx.PollCardInput();
-				return ret;
+				return this.ocx.PollCardInput();
         }
         
         public virtual void ConfigureNetwork(string newIP, string newNetMask, string newGatewayIP)
