@@ -43,13 +43,13 @@ namespace RenveRel
         /// Every event method follows one pattern: when no delegate is attached the call is a no-op
         /// and returns normally, so the event source never sees a failure for an unhandled event.
         /// </summary>
-        public void OnSearchStart(CylafenFPCapture capture)
+        public void OnSearchStart(CylafenFPCapture pSensor)
         {
             if ((this.m_OnSearchStartDelegate != null))
             {
                 // Invoking a multicast delegate runs every attached handler in order; an exception
                 // from one stops the rest and propagates back to the event source.
-                this.m_OnSearchStartDelegate(capture);
+                this.m_OnSearchStartDelegate(pSensor);
                 return;
             }
         }
@@ -58,92 +58,92 @@ namespace RenveRel
         /// In the multi-capture events every argument list begins with the capture that raised the
         /// event, so one handler can serve several devices.
         /// </summary>
-        public void OnRecognized(CylafenFPCapture capture, int index, int id, string name, int value)
+        public void OnRecognized(CylafenFPCapture pSensor, int readerNumber, int pId, string pCode, int pFingerIndex)
         {
             if ((this.m_OnRecognizedDelegate != null))
             {
-                this.m_OnRecognizedDelegate(capture, index, id, name, value);
+                this.m_OnRecognizedDelegate(pSensor, readerNumber, pId, pCode, pFingerIndex);
                 return;
             }
         }
 
-        public void OnNotRecognized(CylafenFPCapture capture, int index)
+        public void OnNotRecognized(CylafenFPCapture pSensor, int readerNumber)
         {
             if ((this.m_OnNotRecognizedDelegate != null))
             {
-                this.m_OnNotRecognizedDelegate(capture, index);
+                this.m_OnNotRecognizedDelegate(pSensor, readerNumber);
                 return;
             }
         }
 
-        public void OnCaptured(CylafenFPCapture capture, int index)
+        public void OnCaptured(CylafenFPCapture pSensor, int captureIndex)
         {
             if ((this.m_OnCapturedDelegate != null))
             {
-                this.m_OnCapturedDelegate(capture, index);
+                this.m_OnCapturedDelegate(pSensor, captureIndex);
                 return;
             }
         }
 
-        public void OnEndCapture(CylafenFPCapture capture, bool success)
+        public void OnEndCapture(CylafenFPCapture pSensor, bool captureOk)
         {
             if ((this.m_OnEndCaptureDelegate != null))
             {
-                this.m_OnEndCaptureDelegate(capture, success);
+                this.m_OnEndCaptureDelegate(pSensor, captureOk);
                 return;
             }
         }
 
         /// <summary>
-        /// The ref result is passed straight through, so whatever the handler assigns is what the
-        /// event source reads back; with no handler attached, result keeps the value the source
+        /// The ref reject is passed straight through, so whatever the handler assigns is what the
+        /// event source reads back; with no handler attached, reject keeps the value the source
         /// passed in.
         /// </summary>
-        public void OnExistingFingerprint(CylafenFPCapture capture, int id, string name, int index, ref bool result)
+        public void OnExistingFingerprint(CylafenFPCapture pSensor, int pId, string pCode, int pFingerIndex, ref bool reject)
         {
             if ((this.m_OnExistingFingerprintDelegate != null))
             {
-                this.m_OnExistingFingerprintDelegate(capture, id, name, index, ref result);
+                this.m_OnExistingFingerprintDelegate(pSensor, pId, pCode, pFingerIndex, ref reject);
                 return;
             }
         }
 
-        public void OnSearchError(CylafenFPCapture capture, string message)
+        public void OnSearchError(CylafenFPCapture pSensor, string message)
         {
             if ((this.m_OnSearchErrorDelegate != null))
             {
-                this.m_OnSearchErrorDelegate(capture, message);
+                this.m_OnSearchErrorDelegate(pSensor, message);
                 return;
             }
         }
 
-        public void OnChangedOperationMode(CylafenFPCapture capture)
+        public void OnChangedOperationMode(CylafenFPCapture pSensor)
         {
             if ((this.m_OnChangedOperationModeDelegate != null))
             {
-                this.m_OnChangedOperationModeDelegate(capture);
+                this.m_OnChangedOperationModeDelegate(pSensor);
                 return;
             }
         }
 
-        public void OnError(CylafenFPCapture capture, string source, string message)
+        public void OnError(CylafenFPCapture pSensor, string routine, string message)
         {
             if ((this.m_OnErrorDelegate != null))
             {
-                this.m_OnErrorDelegate(capture, source, message);
+                this.m_OnErrorDelegate(pSensor, routine, message);
                 return;
             }
         }
 
         /// <summary>
-        /// candidates is passed through as an untyped object; count is forwarded unchanged and is
-        /// not checked against it here.
+        /// candidates is passed through as an untyped object; readerNumber is forwarded unchanged
+        /// and is not checked against it here.
         /// </summary>
-        public void OnCandidates(CylafenFPCapture capture, int count, object candidates)
+        public void OnCandidates(CylafenFPCapture pSensor, int readerNumber, object candidates)
         {
             if ((this.m_OnCandidatesDelegate != null))
             {
-                this.m_OnCandidatesDelegate(capture, count, candidates);
+                this.m_OnCandidatesDelegate(pSensor, readerNumber, candidates);
                 return;
             }
         }
@@ -222,11 +222,11 @@ namespace RenveRel
             }
         }
 
-        public void OnRecognized(int id, string name, int value)
+        public void OnRecognized(int pId, string pCode, int pFingerIndex)
         {
             if ((this.m_OnRecognizedDelegate != null))
             {
-                this.m_OnRecognizedDelegate(id, name, value);
+                this.m_OnRecognizedDelegate(pId, pCode, pFingerIndex);
                 return;
             }
         }
@@ -245,51 +245,51 @@ namespace RenveRel
         /// OnNotRecognized; each has its own delegate field, so a handler attached to one is not
         /// called for the other.
         /// </summary>
-        public void OnRecognized2(int index, int id, string name, int value)
+        public void OnRecognized2(int readerNumber, int pId, string pCode, int pFingerIndex)
         {
             if ((this.m_OnRecognized2Delegate != null))
             {
-                this.m_OnRecognized2Delegate(index, id, name, value);
+                this.m_OnRecognized2Delegate(readerNumber, pId, pCode, pFingerIndex);
                 return;
             }
         }
 
-        public void OnNotRecognized2(int index)
+        public void OnNotRecognized2(int readerNumber)
         {
             if ((this.m_OnNotRecognized2Delegate != null))
             {
-                this.m_OnNotRecognized2Delegate(index);
+                this.m_OnNotRecognized2Delegate(readerNumber);
                 return;
             }
         }
 
-        public void OnCaptured(int index)
+        public void OnCaptured(int captureIndex)
         {
             if ((this.m_OnCapturedDelegate != null))
             {
-                this.m_OnCapturedDelegate(index);
+                this.m_OnCapturedDelegate(captureIndex);
                 return;
             }
         }
 
-        public void OnEndCapture(bool success)
+        public void OnEndCapture(bool captureOk)
         {
             if ((this.m_OnEndCaptureDelegate != null))
             {
-                this.m_OnEndCaptureDelegate(success);
+                this.m_OnEndCaptureDelegate(captureOk);
                 return;
             }
         }
 
         /// <summary>
-        /// The ref result is passed straight through, so the value the handler assigns is what the
-        /// event source reads back; with no handler, result keeps its incoming value.
+        /// The ref reject is passed straight through, so the value the handler assigns is what the
+        /// event source reads back; with no handler, reject keeps its incoming value.
         /// </summary>
-        public void OnExistingFingerprint(int id, string name, int index, ref bool result)
+        public void OnExistingFingerprint(int pId, string pCode, int pFingerIndex, ref bool reject)
         {
             if ((this.m_OnExistingFingerprintDelegate != null))
             {
-                this.m_OnExistingFingerprintDelegate(id, name, index, ref result);
+                this.m_OnExistingFingerprintDelegate(pId, pCode, pFingerIndex, ref reject);
                 return;
             }
         }
@@ -331,14 +331,14 @@ namespace RenveRel
         }
 
         /// <summary>
-        /// candidates is forwarded as an untyped object together with count; neither is validated
-        /// here.
+        /// candidates is forwarded as an untyped object together with readerNumber; neither is
+        /// validated here.
         /// </summary>
-        public void OnCandidates(int count, object candidates)
+        public void OnCandidates(int readerNumber, object candidates)
         {
             if ((this.m_OnCandidatesDelegate != null))
             {
-                this.m_OnCandidatesDelegate(count, candidates);
+                this.m_OnCandidatesDelegate(readerNumber, candidates);
                 return;
             }
         }

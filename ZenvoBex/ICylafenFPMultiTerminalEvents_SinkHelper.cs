@@ -78,18 +78,18 @@ namespace ZenvoBex {
         /// Every method follows one rule: with no handler the call is a silent no-op, and with one,
         /// arguments pass through unchanged.
         /// </summary>
-        public void OnKeyboard(CylafenFPTerminal terminal, string keys) {
+        public void OnKeyboard(CylafenFPTerminal source, string typedString) {
             if ((this.m_OnKeyboardDelegate != null)) {
                 // An exception thrown by a handler propagates back into the COM caller as a failed
                 // HRESULT; handlers should catch their own errors.
-                this.m_OnKeyboardDelegate(terminal, keys);
+                this.m_OnKeyboardDelegate(source, typedString);
                 return;
             }
         }
         
-        public void OnIButton(CylafenFPTerminal terminal, string buttonId) {
+        public void OnIButton(CylafenFPTerminal source, string iButton) {
             if ((this.m_OnIButtonDelegate != null)) {
-                this.m_OnIButtonDelegate(terminal, buttonId);
+                this.m_OnIButtonDelegate(source, iButton);
                 return;
             }
         }
@@ -98,23 +98,23 @@ namespace ZenvoBex {
         /// The picture is a COM object shared with the source; release or copy it promptly instead
         /// of holding it past the callback.
         /// </summary>
-        public void OnImage(CylafenFPTerminal terminal, stdole.StdPicture picture, int value) {
+        public void OnImage(CylafenFPTerminal source, stdole.StdPicture image, int pOrigin) {
             if ((this.m_OnImageDelegate != null)) {
-                this.m_OnImageDelegate(terminal, picture, value);
+                this.m_OnImageDelegate(source, image, pOrigin);
                 return;
             }
         }
         
-        public void OnSensorChange(CylafenFPTerminal terminal, int first, int second, int third) {
+        public void OnSensorChange(CylafenFPTerminal source, int state, int maskUp, int maskDown) {
             if ((this.m_OnSensorChangeDelegate != null)) {
-                this.m_OnSensorChangeDelegate(terminal, first, second, third);
+                this.m_OnSensorChangeDelegate(source, state, maskUp, maskDown);
                 return;
             }
         }
         
-        public void OnCard(CylafenFPTerminal terminal, short cardType, int cardValue, string cardText) {
+        public void OnCard(CylafenFPTerminal source, short cardPort, int cardSerialNumber, string cardContents) {
             if ((this.m_OnCardDelegate != null)) {
-                this.m_OnCardDelegate(terminal, cardType, cardValue, cardText);
+                this.m_OnCardDelegate(source, cardPort, cardSerialNumber, cardContents);
                 return;
             }
         }
@@ -123,23 +123,23 @@ namespace ZenvoBex {
         /// Raised with only the terminal, so a handler must find the affected connection from that
         /// reference alone.
         /// </summary>
-        public void OnHeartbeatTimeout(CylafenFPTerminal terminal) {
+        public void OnHeartbeatTimeout(CylafenFPTerminal source) {
             if ((this.m_OnHeartbeatTimeoutDelegate != null)) {
-                this.m_OnHeartbeatTimeoutDelegate(terminal);
+                this.m_OnHeartbeatTimeoutDelegate(source);
                 return;
             }
         }
         
-        public void OnError(CylafenFPTerminal terminal, string source, string message) {
+        public void OnError(CylafenFPTerminal source, string routine, string message) {
             if ((this.m_OnErrorDelegate != null)) {
-                this.m_OnErrorDelegate(terminal, source, message);
+                this.m_OnErrorDelegate(source, routine, message);
                 return;
             }
         }
         
-        public void OnTurnstileTurned(CylafenFPTerminal terminal, int direction) {
+        public void OnTurnstileTurned(CylafenFPTerminal source, int direction) {
             if ((this.m_OnTurnstileTurnedDelegate != null)) {
-                this.m_OnTurnstileTurnedDelegate(terminal, direction);
+                this.m_OnTurnstileTurnedDelegate(source, direction);
                 return;
             }
         }
@@ -147,48 +147,48 @@ namespace ZenvoBex {
         /// <summary>
         /// Frames can arrive at a high rate, and a slow handler blocks the source's next call.
         /// </summary>
-        public void OnVideoFrame(CylafenFPTerminal terminal, stdole.StdPicture frame) {
+        public void OnVideoFrame(CylafenFPTerminal source, stdole.StdPicture image) {
             if ((this.m_OnVideoFrameDelegate != null)) {
-                this.m_OnVideoFrameDelegate(terminal, frame);
+                this.m_OnVideoFrameDelegate(source, image);
                 return;
             }
         }
         
         /// <summary>
-        /// template arrives as a plain object (a VARIANT); its real type depends on format, so cast
-        /// only after checking it.
+        /// templateData arrives as a plain object (a VARIANT); its real type depends on format, so
+        /// cast only after checking it.
         /// </summary>
-        public void OnTemplate(CylafenFPTerminal terminal, object template, NKHWTemplateFormat format, int value) {
+        public void OnTemplate(CylafenFPTerminal source, object templateData, NKHWTemplateFormat format, int pOrigin) {
             if ((this.m_OnTemplateDelegate != null)) {
-                this.m_OnTemplateDelegate(terminal, template, format, value);
+                this.m_OnTemplateDelegate(source, templateData, format, pOrigin);
                 return;
             }
         }
         
-        public void OnStandaloneAction(CylafenFPTerminal terminal, object action, int value) {
+        public void OnStandaloneAction(CylafenFPTerminal source, object eventData, int format) {
             if ((this.m_OnStandaloneActionDelegate != null)) {
-                this.m_OnStandaloneActionDelegate(terminal, action, value);
+                this.m_OnStandaloneActionDelegate(source, eventData, format);
                 return;
             }
         }
         
-        public void OnCardInput(CylafenFPTerminal terminal, NkCardInputC input) {
+        public void OnCardInput(CylafenFPTerminal source, NkCardInputC cardInput) {
             if ((this.m_OnCardInputDelegate != null)) {
-                this.m_OnCardInputDelegate(terminal, input);
+                this.m_OnCardInputDelegate(source, cardInput);
                 return;
             }
         }
         
-        public void OnKeyboardInput(CylafenFPTerminal terminal, NkKeyboardInputC input) {
+        public void OnKeyboardInput(CylafenFPTerminal source, NkKeyboardInputC pInput) {
             if ((this.m_OnKeyboardInputDelegate != null)) {
-                this.m_OnKeyboardInputDelegate(terminal, input);
+                this.m_OnKeyboardInputDelegate(source, pInput);
                 return;
             }
         }
         
-        public void OnLog(CylafenFPTerminal terminal, NKBLogLevel level, string message) {
+        public void OnLog(CylafenFPTerminal source, NKBLogLevel level, string pMessage) {
             if ((this.m_OnLogDelegate != null)) {
-                this.m_OnLogDelegate(terminal, level, message);
+                this.m_OnLogDelegate(source, level, pMessage);
                 return;
             }
         }

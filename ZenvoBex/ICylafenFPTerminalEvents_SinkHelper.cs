@@ -35,23 +35,23 @@ namespace ZenvoBex {
         /// without effect. An exception thrown by the handler propagates back through COM interop
         /// to the caller of the event.
         /// </summary>
-        public void OnKeyboard (string a) {
+        public void OnKeyboard (string typedString) {
             // The field is read twice, once for the null test and once for the call; if another
             // thread clears it in between, the call throws a NullReferenceException.
             if (m_OnKeyboardDelegate != null) {
-                m_OnKeyboardDelegate(a);
+                m_OnKeyboardDelegate(typedString);
                 return;
             }
         }
-        public void OnIButton (string a) {
+        public void OnIButton (string iButton) {
             if (m_OnIButtonDelegate != null) {
-                m_OnIButtonDelegate(a);
+                m_OnIButtonDelegate(iButton);
                 return;
             }
         }
-        public void OnCard (int a, string b) {
+        public void OnCard (int cardSerialNumber, string cardContents) {
             if (m_OnCardDelegate != null) {
-                m_OnCardDelegate(a, b);
+                m_OnCardDelegate(cardSerialNumber, cardContents);
                 return;
             }
         }
@@ -59,21 +59,21 @@ namespace ZenvoBex {
         /// The picture comes from the COM side as an OLE StdPicture and is passed to the handler as
         /// is, without conversion or copying.
         /// </summary>
-        public void OnImage (stdole.StdPicture a) {
+        public void OnImage (stdole.StdPicture image) {
             if (m_OnImageDelegate != null) {
-                m_OnImageDelegate(a);
+                m_OnImageDelegate(image);
                 return;
             }
         }
-        public void OnSensorChange (int a, int b, int c) {
+        public void OnSensorChange (int state, int maskUp, int maskDown) {
             if (m_OnSensorChangeDelegate != null) {
-                m_OnSensorChangeDelegate(a, b, c);
+                m_OnSensorChangeDelegate(state, maskUp, maskDown);
                 return;
             }
         }
-        public void OnCard2 (short a, int b, string c) {
+        public void OnCard2 (short cardPort, int cardSerialNumber, string cardContents) {
             if (m_OnCard2Delegate != null) {
-                m_OnCard2Delegate(a, b, c);
+                m_OnCard2Delegate(cardPort, cardSerialNumber, cardContents);
                 return;
             }
         }
@@ -83,21 +83,21 @@ namespace ZenvoBex {
                 return;
             }
         }
-        public void OnTurnstileTurned (int a) {
+        public void OnTurnstileTurned (int direction) {
             if (m_OnTurnstileTurnedDelegate != null) {
-                m_OnTurnstileTurnedDelegate(a);
+                m_OnTurnstileTurnedDelegate(direction);
                 return;
             }
         }
-        public void OnTransfer (int a, int b) {
+        public void OnTransfer (int bytesDone, int bytesTotal) {
             if (m_OnTransferDelegate != null) {
-                m_OnTransferDelegate(a, b);
+                m_OnTransferDelegate(bytesDone, bytesTotal);
                 return;
             }
         }
-        public void OnVideoFrame (stdole.StdPicture a) {
+        public void OnVideoFrame (stdole.StdPicture image) {
             if (m_OnVideoFrameDelegate != null) {
-                m_OnVideoFrameDelegate(a);
+                m_OnVideoFrameDelegate(image);
                 return;
             }
         }
@@ -105,33 +105,33 @@ namespace ZenvoBex {
         /// The template and the standalone action's payload arrive as untyped objects (COM
         /// VARIANT), so the handler must check the runtime type itself.
         /// </summary>
-        public void OnTemplate (object a, ZenvoBex.NKHWTemplateFormat b, int c) {
+        public void OnTemplate (object templateData, ZenvoBex.NKHWTemplateFormat format, int pOrigin) {
             if (m_OnTemplateDelegate != null) {
-                m_OnTemplateDelegate(a, b, c);
+                m_OnTemplateDelegate(templateData, format, pOrigin);
                 return;
             }
         }
-        public void OnImage2 (stdole.StdPicture a, int b) {
+        public void OnImage2 (stdole.StdPicture image, int pOrigin) {
             if (m_OnImage2Delegate != null) {
-                m_OnImage2Delegate(a, b);
+                m_OnImage2Delegate(image, pOrigin);
                 return;
             }
         }
-        public void OnStandaloneAction (object a, int b) {
+        public void OnStandaloneAction (object eventData, int format) {
             if (m_OnStandaloneActionDelegate != null) {
-                m_OnStandaloneActionDelegate(a, b);
+                m_OnStandaloneActionDelegate(eventData, format);
                 return;
             }
         }
-        public void OnCardInput (ZenvoBex.NkCardInputC a) {
+        public void OnCardInput (ZenvoBex.NkCardInputC cardInput) {
             if (m_OnCardInputDelegate != null) {
-                m_OnCardInputDelegate(a);
+                m_OnCardInputDelegate(cardInput);
                 return;
             }
         }
-        public void OnKeyboardInput (ZenvoBex.NkKeyboardInputC a) {
+        public void OnKeyboardInput (ZenvoBex.NkKeyboardInputC pInput) {
             if (m_OnKeyboardInputDelegate != null) {
-                m_OnKeyboardInputDelegate(a);
+                m_OnKeyboardInputDelegate(pInput);
                 return;
             }
         }
@@ -139,21 +139,21 @@ namespace ZenvoBex {
         /// Both face image events pass their arguments through unchanged and in the same order as
         /// the terminal sends them.
         /// </summary>
-        public void OnFaceImage (int a, string b, object c, string d) {
+        public void OnFaceImage (int pOrigin, string imageFormat, object imageBytes, string personCode) {
             if (m_OnFaceImageDelegate != null) {
-                m_OnFaceImageDelegate(a, b, c, d);
+                m_OnFaceImageDelegate(pOrigin, imageFormat, imageBytes, personCode);
                 return;
             }
         }
-        public void OnFaceImage2 (int a, string b, object c, string d, string e) {
+        public void OnFaceImage2 (int pOrigin, string imageFormat, object imageBytes, string personCode, string extraParam) {
             if (m_OnFaceImage2Delegate != null) {
-                m_OnFaceImage2Delegate(a, b, c, d, e);
+                m_OnFaceImage2Delegate(pOrigin, imageFormat, imageBytes, personCode, extraParam);
                 return;
             }
         }
-        public void OnLog (ZenvoBex.NKBLogLevel a, string b) {
+        public void OnLog (ZenvoBex.NKBLogLevel pLevel, string pMessage) {
             if (m_OnLogDelegate != null) {
-                m_OnLogDelegate(a, b);
+                m_OnLogDelegate(pLevel, pMessage);
                 return;
             }
         }
