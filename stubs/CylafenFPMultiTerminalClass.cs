@@ -1,7 +1,7 @@
 // STAND-IN for the terminal SDK's COM server: the managed class that takes the place of the
 // [ComImport] CylafenFPMultiTerminalClass (Mono has no COM). DiscoverAll asks the discovery address
 // (a setting, see TerminalLink.cs; never a broadcast) and keeps every terminal that answers.
-// Members that no job of the program calls throw NotSupportedException.
+// Members that the program does not call throw NotSupportedException.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

@@ -2,7 +2,7 @@
 // [ComImport] CylafenFPTerminalClass (Mono has no COM). It asks the device stand-in,
 // stubs/TerminalSimulator, over UDP (TerminalLink.cs), addressed by serial number at IPAddress,
 // and raises the device's events to the sinks advised on its connection point, on the thread that
-// created it. Members that no job of the program calls throw NotSupportedException.
+// created it. Members that the program does not call throw NotSupportedException.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
