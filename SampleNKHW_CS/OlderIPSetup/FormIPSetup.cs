@@ -383,9 +383,9 @@ namespace SampleNKHW_CS
 						// "8081" → "host:8081".
 						if (TxtNewServerPort.Visible)
 							newServerAddress += ':' + TxtNewServerPort.Text;
-						string server_MAC_Address = (CboServerGateway.SelectedIndex == 1 ? TxtServerGateway.Text : "");
-						string server_IP_Address = (CboServerGateway.SelectedIndex == 2 ? TxtServerGateway.Text : "");
-						Terminal.ConfigureServer(newServerAddress, server_MAC_Address, server_IP_Address);
+						string newServerGatewayIP = (CboServerGateway.SelectedIndex == 1 ? TxtServerGateway.Text : "");
+						string newServerMAC = (CboServerGateway.SelectedIndex == 2 ? TxtServerGateway.Text : "");
+						Terminal.ConfigureServer(newServerAddress, newServerGatewayIP, newServerMAC);
 					}
 					LblResult.Text = "Configuration OK";
 				}
